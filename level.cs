@@ -3,6 +3,7 @@
 #:include stubs/*.cs
 #:property Nullable=disable
 #:property PublishAot=false
+// The start: plays one level, eight frames.
 var level = new LevelComplete();
 for (int k = 0; k < 8; k++)
 {

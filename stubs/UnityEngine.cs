@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: only what src/ calls.
+// Plain stand-in for the Unity engine: only what src/ calls, and Frame, the engine's part.
 namespace UnityEngine {
 	public enum SendMessageOptions { DontRequireReceiver }
 	public static class PlayerPrefs {
@@ -18,7 +18,6 @@ namespace UnityEngine {
 		public MonoBehaviour () => Call("Start");
 		public static void print (object message) => Console.WriteLine(message);
 		public void Invoke (string methodName, float time) => invokes.Add((Time.time + time, methodName));
-		// The engine's part: a frame on the scaled clock.
 		public void Frame (float deltaTime)
 		{
 			Time.time += deltaTime * Time.timeScale;
